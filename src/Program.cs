@@ -1,0 +1,11 @@
+namespace VirtualPinpad
+{
+    public class Program
+    {
+        public static void Main()
+        {
+            if (!ComPort.ExistsActualPort)
+                ComPort.AddActualComPort();
+        }
+    }
+}

@@ -28,8 +28,8 @@ namespace VirtualPinpad
                 Arguments = COMMAND,
                 UseShellExecute = false
             };
-            // Runs without waiting, so the port may not exist yet when this returns.
             Process cmd = Process.Start(processInfo);
+            cmd.WaitForExit();
         }
     }
 }

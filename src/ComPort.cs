@@ -28,7 +28,7 @@ namespace VirtualPinpad
                 Arguments = COMMAND,
                 UseShellExecute = false
             };
-            Process cmd = Process.Start(processInfo);
+            using Process cmd = Process.Start(processInfo);
             cmd.WaitForExit();
         }
     }
